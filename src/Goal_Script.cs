@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Goal_Script : MonoBehaviour
+{
+ public int id;
+}
