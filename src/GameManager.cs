@@ -61,6 +61,7 @@ public class GameManager : MonoBehaviour
         player2_Score = 0;
         UpdateScore();
         Time.timeScale = 0;
+        End();
       
     }
 
