@@ -19,10 +19,10 @@ public class Ball_Script : MonoBehaviour
     public float Angle;
     private void Push()
     {
-        Vector2 vector2 = Random.value<0.5f ? Vector2.left : Vector2.right;
-        vector2.y = Random.Range(-Angle, Angle);
+        Vector2 direction = Random.value<0.5f ? Vector2.left : Vector2.right;
+        direction.y = Random.Range(-Angle, Angle);
 
-        rb.velocity = vector2 * movementSpeed;
+        rb.velocity = direction * movementSpeed;
 
     }
 
